@@ -1,0 +1,12 @@
+using UIKit;
+
+namespace SigCertDesktop;
+
+public class Program
+{
+	static void Main(string[] args)
+	{
+		// Null keeps the default UIApplication class; AppDelegate receives the launch callbacks.
+		UIApplication.Main(args, null, typeof(AppDelegate));
+	}
+}
