@@ -1,13 +1,13 @@
 namespace SigCertDesktop.Themes
 {
-    public partial class S : global::Microsoft.Maui.Controls.ResourceDictionary
+    public partial class Styles : global::Microsoft.Maui.Controls.ResourceDictionary
     {
         /// <summary>
         /// Styles here apply only once this dictionary is merged into app resources.
         /// </summary>
-        public S()
+        public Styles()
         {
-            // Builds the styles declared in S.xaml; without it the dictionary stays empty.
+            // Builds the styles declared in Styles.xaml; without it the dictionary stays empty.
             InitializeComponent();
         }
     }
