@@ -1,6 +1,6 @@
 namespace SigCertDesktop.Themes
 {
-    public partial class Styles : global::Microsoft.Maui.Controls.ResourceDictionary
+    public partial class Styles : ResourceDictionary
     {
         /// <summary>
         /// Styles here apply only once this dictionary is merged into app resources.
